@@ -596,7 +596,10 @@ namespace Тестирующая_система
         private void отладкаToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             if (парольToolStripTextBox2.Text == "5865")
+            {
+                debug_get();
                 db.Show();
+            }
         }
 
         private void калькуляторToolStripMenuItem2_Click(object sender, EventArgs e)
