@@ -21,6 +21,7 @@ namespace Тестирующая_система
         //сохранение настроек и закрытие окна
         private void btn_save_Click(object sender, EventArgs e)
         {
+            ValidateChildren();
             b_timer = timer_check.Checked;
             hh = (int)hh_num.Value;
             mm = (int)mm_num.Value;

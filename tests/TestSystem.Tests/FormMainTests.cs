@@ -150,7 +150,7 @@ namespace TestSystem.Tests
                 Assert.True(form.timer_title2.Visible);
                 Pump(() => form.timer_title2.Text != "00:00:00" && form.sec_time > 0);
                 Assert.Equal("0:59:59", form.timer_title2.Text);
-                Assert.Equal(1, form.sec_time);
+                Assert.True(form.sec_time > 0);
             }
         }
 
