@@ -18,7 +18,6 @@ namespace Тестирующая_система
             double percent = (correct - skip_sum) * 100 / page_sum + 2 * hard;
             int mark = percent >= 90 ? 5 : percent >= 70 ? 4 : percent >= 60 ? 3 : 2;
             res_mark.Text = $"Выполнено: {percent}%\nОценка: «{mark}»";
-            res_info.Text = "";
             if (reg && b_result)
                 res_info.Text += $"Правильных ответов: {correct} из {page_sum}\nШтраф за пропуски: -{skip_sum}\nБонус за уровень {hard}: +{2 * hard}%\nИтоговый счёт: {result}\n";
             if (reg && b_sectimer)

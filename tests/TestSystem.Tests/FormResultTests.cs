@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 using Тестирующая_система;
 
@@ -18,7 +19,7 @@ namespace TestSystem.Tests
         [InlineData(12, 2, 1.0, "59%", "«2»")]
         public void GradeFollowsTheCriteria(int correct, int hard, double skip_sum, string percent, string mark)
         {
-            string text = FormMainTests.Find<System.Windows.Forms.Label>(Result(false, false, correct, false, hard, skip_sum), "res_mark").Text;
+            string text = FormMainTests.Find<Label>(Result(false, false, correct, false, hard, skip_sum), "res_mark").Text;
             Assert.Contains(percent, text);
             Assert.Contains(mark, text);
         }
@@ -26,12 +27,12 @@ namespace TestSystem.Tests
         [Fact]
         public void DetailsAndTimeOnlyForARegisteredUserWhoAskedForThem()
         {
-            string info = FormMainTests.Find<System.Windows.Forms.Label>(Result(true, true, 15, true, 2, 0.5), "res_info").Text;
+            string info = FormMainTests.Find<Label>(Result(true, true, 15, true, 2, 0.5), "res_info").Text;
             Assert.Contains("Правильных ответов: 15 из 20", info);
             Assert.Contains("Бонус за уровень 2: +4%", info);
             Assert.Contains("Затраченное время: 1:1:5", info);
-            Assert.Equal("", FormMainTests.Find<System.Windows.Forms.Label>(Result(false, true, 15, true, 2, 0.5), "res_info").Text);
-            Assert.DoesNotContain("Затраченное", FormMainTests.Find<System.Windows.Forms.Label>(Result(true, false, 15, true, 2, 0.5), "res_info").Text);
+            Assert.Equal("", FormMainTests.Find<Label>(Result(false, true, 15, true, 2, 0.5), "res_info").Text);
+            Assert.DoesNotContain("Затраченное", FormMainTests.Find<Label>(Result(true, false, 15, true, 2, 0.5), "res_info").Text);
         }
     }
 }
