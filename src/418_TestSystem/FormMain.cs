@@ -397,16 +397,13 @@ namespace Тестирующая_система
         private void ans_open_Click(object sender, EventArgs e)
         {
             ans_edit();
+            result = 0.0;
             for (int i = 0; i < page_sum; i++)
             {
                 if (answers[i, 6].ToString() == q[i, 1])
                 {
                     result++;
                     correct++;
-                }
-                else
-                {
-                    result -= 1;
                 }
             }
             if (b_timer && reg)

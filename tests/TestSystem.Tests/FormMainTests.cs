@@ -34,7 +34,6 @@ namespace TestSystem.Tests
         {
             FormMain.answers = new int[FormMain.page_sum, 7];
             FormMain.page_last = -1;
-            FormMain.result = 0;
             FormMain form = new FormMain(hh, 0, 0, b_timer, b_timer, true, b_complete, hard, reg, "Тест");
             form.timer1.Interval = 10;
             form.Show();
@@ -117,6 +116,7 @@ namespace TestSystem.Tests
         {
             using (FormMain form = Open(1, true, true))
             {
+                FormMain.result = 20; // the score of a test finished earlier in this process
                 Button next = Find<Button>(form, "next");
                 Button ans_open = Find<Button>(form, "ans_open");
                 RadioButton right = Choose(form, true);
@@ -132,6 +132,7 @@ namespace TestSystem.Tests
                 FormResult result = form.OwnedForms.OfType<FormResult>().Single();
                 Assert.Equal("Результаты (Тест)", result.Text);
                 Assert.Contains("Правильных ответов: 1 из 20", Find<Label>(result, "res_info").Text);
+                Assert.Contains("Итоговый счёт: 1\n", Find<Label>(result, "res_info").Text);
 
                 Assert.True(Find<PictureBox>(form, "pictureBox1").Visible);
                 Assert.False(right.Enabled);
