@@ -155,7 +155,7 @@ namespace Тестирующая_система
                 {
                     temp[i] = answers[page, i];
                 }
-                Random random = new Random((DateTime.Now.Millisecond + answers[page, r.Next(0, ans_count)]));
+                Random random = new Random(DateTime.Now.Millisecond + answers[page, r.Next(0, ans_count)]);
                 temp = temp.OrderBy(x => random.Next()).ToArray();
                 for (int i = 0; i < ans_count; i++)
                 {
@@ -601,7 +601,7 @@ namespace Тестирующая_система
 
         private void калькуляторToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("calc");
+            Process.Start("calc");
         }
     }
 }
